@@ -1,5 +1,5 @@
 using System;using System.Collections.Generic;using System.Text;using Microsoft.SmallBasic.Library;
-internal static partial class _SmallBasicProgram {
+internal sealed partial class _SmallBasicProgram {
     internal static void p3dar() {
         kor();
         if (mx > 20 && mx < 60 && my > 20 && my < 60) {

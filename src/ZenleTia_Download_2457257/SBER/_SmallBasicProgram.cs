@@ -221,6 +221,10 @@ internal sealed partial class _SmallBasicProgram {
     private static Primitive ry3;
     private static Primitive rx4;
     private static Primitive ry4;
+    [System.STAThread]
+    static void Main() {
+        _Main();
+    }
     internal static void _Main() {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         GraphicsWindow.Hide();
