@@ -298,6 +298,7 @@ internal sealed partial class _SmallBasicProgram
     zam();
     k = 0;
     finishu = 0;
+    urj = 1;
     GraphicsWindow.DrawImage(@"D:\shagai\zurag\nemelt\tses.png", 20, 20);
     GraphicsWindow.MouseDown += new SmallBasicCallback(p2dar);
   }
