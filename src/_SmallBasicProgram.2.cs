@@ -104,6 +104,12 @@ internal sealed partial class _SmallBasicProgram
                     if (Primitive.ConvertToBoolean(page == 2))
                     {
                         ac();
+                        active1 = 6;
+                        active2 = 2;
+                        active3 = 3;
+                        active4 = 5;
+                        active5 = 5;
+                        active6 = 7;
                         GraphicsWindow.BrushColor = "orange";
                         GraphicsWindow.FillRectangle(60, 0, 1300, 700);
                         if (Primitive.ConvertToBoolean(1 == Math.Remainder(k, 2)))
