@@ -252,8 +252,8 @@ internal sealed partial class _SmallBasicProgram {
             hidenu1();
             ug();
             activeorhih = (Microsoft.SmallBasic.Library.Primitive)1d;
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And((mx > (Microsoft.SmallBasic.Library.Primitive)720d), (mx < (Microsoft.SmallBasic.Library.Primitive)760d)), (my > (Microsoft.SmallBasic.Library.Primitive)160d)), (my < (Microsoft.SmallBasic.Library.Primitive)190d)), active == (Microsoft.SmallBasic.Library.Primitive)1d), active22 == (Microsoft.SmallBasic.Library.Primitive)1d))) {
-            active22 = (Microsoft.SmallBasic.Library.Primitive)0d;
+        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And((mx > (Microsoft.SmallBasic.Library.Primitive)720d), (mx < (Microsoft.SmallBasic.Library.Primitive)760d)), (my > (Microsoft.SmallBasic.Library.Primitive)160d)), (my < (Microsoft.SmallBasic.Library.Primitive)190d)), active == (Microsoft.SmallBasic.Library.Primitive)1d), active21 == (Microsoft.SmallBasic.Library.Primitive)1d))) {
+            active21 = (Microsoft.SmallBasic.Library.Primitive)0d;
             hidenu1();
             ug();
             activeorhih = (Microsoft.SmallBasic.Library.Primitive)1d;

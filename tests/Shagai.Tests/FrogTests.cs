@@ -41,6 +41,13 @@ namespace Shagai.Tests
                 return true;
             }
             Assert.Equal("av" + group, program.Handler());
+            if (group == 2 && program.Text("active21") == "0")
+            {
+                // The eyes are gone: the other eye is no bone left to take.
+                program.Press(740, 175);
+                Assert.Equal("av2", program.Handler());
+                Assert.Equal(before, program.Number(points));
+            }
             program.TakeBone();
             Assert.Equal(before + group, program.Number(points));
             return false;

@@ -21,10 +21,11 @@ namespace Shagai.Tests
     public sealed class RunningProgram : IDisposable
     {
         // Where each bone of a die group can be pressed (from av1 ... av6), by the field that says it is there.
+        // Both eyes are one bone, active21, that either eye takes.
         private static readonly Dictionary<int, string[]> bones = new Dictionary<int, string[]>
         {
             { 1, new[] { "active11 727 385", "active12 685 528", "active13 580 280", "active14 810 280", "active15 810 580", "active16 580 580" } },
-            { 2, new[] { "active21 650 175", "active22 740 175", "active23 685 490" } },
+            { 2, new[] { "active21 650 175", "active23 685 490" } },
             { 3, new[] { "active31 695 130", "active32 695 600", "active33 820 435" } },
             { 4, new[] { "active41 660 75", "active42 580 280", "active43 810 280", "active44 810 590", "active45 580 590" } },
             { 5, new[] { "active51 575 455", "active52 560 260", "active53 785 260", "active54 785 615", "active55 560 615" } },
