@@ -96,6 +96,7 @@ internal sealed partial class _SmallBasicProgram {
             Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)1000d, (Microsoft.SmallBasic.Library.Primitive)50d, point2);
             gamer1();
         }
+        endgame();
     }
     internal static void buuh1() {
         x = (Microsoft.SmallBasic.Library.Primitive)100d;

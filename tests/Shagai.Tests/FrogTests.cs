@@ -34,7 +34,6 @@ namespace Shagai.Tests
             Assert.Equal(k + 1, program.Number("k"));
             if (left[group - 1] == 0)
             {
-                Assert.Equal("p1dar", program.Handler());
                 Assert.Equal(before - group, program.Number(points));
                 Assert.Equal("1", program.Text("active" + group));
                 Assert.Equal("1", program.Text(putBack[group]));
@@ -53,27 +52,22 @@ namespace Shagai.Tests
             return false;
         }
 
-        // Plays turns until the game ends, checking after each bone taken that it ends when the frog
-        // is gone or a score is below 0, and only then. Returns whether a bone was ever put back.
+        // Plays turns until the game ends, checking after each turn that it ends when the frog
+        // is gone or a score is below 0, and only then. Returns whether it ended at a bone put back.
         private bool PlayToTheEnd()
         {
-            bool putBackOnce = false;
             for (int turn = 0; turn < 3000; turn++)
             {
-                if (Turn())
-                {
-                    putBackOnce = true;
-                    continue;
-                }
+                bool putBack = Turn();
                 bool ended = Left().All(count => count == 0) || program.Number("point1") < 0 || program.Number("point2") < 0;
                 Assert.Equal(ended ? "tsesdar" : "p1dar", program.Handler());
                 if (ended)
                 {
-                    return putBackOnce;
+                    return putBack;
                 }
             }
             Assert.Fail("the game did not end");
-            return putBackOnce;
+            return false;
         }
 
         [Fact]
@@ -93,7 +87,11 @@ namespace Shagai.Tests
         public void Bones_are_taken_or_put_back_until_the_frog_is_gone_or_a_score_is_below_zero()
         {
             program.Open(280, 390);
-            Assert.True(PlayToTheEnd());
+            for (int game = 0; game < 200 && !PlayToTheEnd(); game++)
+            {
+                program.Press(900, 300);
+            }
+            Assert.True(program.Number("point1") < 0 || program.Number("point2") < 0, "no put back took a score below 0");
             Assert.True(program.Shape("son").Item3);
             Color named = ColorTranslator.FromHtml("#9f5e23");
             Assert.NotEqual(0, program.Pixels(new Rectangle(200, 500, 900, 120), c => c.ToArgb() == named.ToArgb()));
