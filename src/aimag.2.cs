@@ -20,10 +20,13 @@ internal sealed partial class _SmallBasicProgram {
         }
         SB.GraphicsWindow.BrushColor = (SB.Primitive)"orange";
         if (SB.Primitive.ConvertToBoolean(SB.Primitive.op_And((redi < (SB.Primitive)16d), ((SB.Primitive)0d < redi)))) {
+            SB.Shapes.HideShape(red1);
+            SB.Shapes.ShowShape(red);
             SB.Shapes.Move(red, (SB.Primitive)226d, (SB.Primitive)686d - (SB.Primitive)41d * redi);
         } else if (SB.Primitive.ConvertToBoolean(SB.Primitive.op_And(((SB.Primitive)15d < redi), (redi < (SB.Primitive)36d)))) {
             SB.Shapes.HideShape(red);
             SB.Shapes.ShowShape(red1);
+            SB.Shapes.HideShape(red2);
             SB.Shapes.Move(red1, (SB.Primitive)233d + (redi - (SB.Primitive)15d) * (SB.Primitive)41d, (SB.Primitive)24d);
         } else if (SB.Primitive.ConvertToBoolean(((SB.Primitive)35d < redi))) {
             SB.Shapes.HideShape(red1);
@@ -61,10 +64,13 @@ internal sealed partial class _SmallBasicProgram {
             SB.GraphicsWindow.FillRectangle((SB.Primitive)1200d, (SB.Primitive)510d, (SB.Primitive)90d, (SB.Primitive)90d);
         }
         if (SB.Primitive.ConvertToBoolean(SB.Primitive.op_And((bluei < (SB.Primitive)16d), ((SB.Primitive)0d < bluei)))) {
+            SB.Shapes.HideShape(blue1);
+            SB.Shapes.ShowShape(blue);
             SB.Shapes.Move(blue, (SB.Primitive)274d, (SB.Primitive)686d - (SB.Primitive)41d * bluei);
         } else if (SB.Primitive.ConvertToBoolean(SB.Primitive.op_And((bluei > (SB.Primitive)15d), (bluei < (SB.Primitive)36d)))) {
             SB.Shapes.HideShape(blue);
             SB.Shapes.ShowShape(blue1);
+            SB.Shapes.HideShape(blue2);
             SB.Shapes.Move(blue1, (SB.Primitive)233d + (bluei - (SB.Primitive)15d) * (SB.Primitive)41d, (SB.Primitive)72d);
         } else if (SB.Primitive.ConvertToBoolean(((SB.Primitive)35d < bluei))) {
             SB.Shapes.HideShape(blue1);

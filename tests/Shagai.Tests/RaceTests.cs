@@ -50,7 +50,7 @@ namespace Shagai.Tests
         {
             var seen = new HashSet<string>();
             program.Open(690, 390);
-            for (int press = 0; press < 6000 && seen.Count < 6; press++)
+            for (int press = 0; press < 30000 && seen.Count < 7; press++)
             {
                 if (program.Text("finishu") == "1")
                 {
@@ -86,8 +86,21 @@ namespace Shagai.Tests
                 {
                     seen.Add("doubled");
                 }
+
+                // The marker shows in the left column below 16, along the top to 35, then in the right column.
+                double at = program.Number(side);
+                string color = side.TrimEnd('i');
+                string shown = at < 16 ? color : at < 36 ? color + "1" : color + "2";
+                foreach (string marker in new[] { color, color + "1", color + "2" })
+                {
+                    Assert.Equal(marker == shown, program.Shape(marker).Item3);
+                }
+                if ((before >= 16 && at < 16) || (before >= 36 && at < 36))
+                {
+                    seen.Add("back round a corner");
+                }
             }
-            Assert.Equal(6, seen.Count);
+            Assert.Equal(7, seen.Count);
         }
 
         [Fact]
