@@ -137,6 +137,7 @@ internal sealed partial class _SmallBasicProgram
                             GraphicsWindow.BrushColor = "orange";
                             GraphicsWindow.FillRectangle(400, 200, 600, 300);
                             finishu = 0;
+                            urj = 1;
                             temp = 0;
                             hide0();
                             redi = 0;

@@ -119,11 +119,12 @@ namespace Shagai.Tests
             Assert.Equal("1", program.Text("activesound"));
 
             program.Open(690, 390);
-            program.Press(700, 500);
+            RaceTests.ThrowUntilLucky(program);
             program.Press(40, 40);
             program.Press(900, 300);
             Assert.Equal("p2dar", program.Handler());
             Assert.Equal(0, program.Number("redi") + program.Number("bluei") + program.Number("finishu"));
+            Assert.Equal("1", program.Text("urj"));
             Assert.Equal(Tuple.Create(226f, 686f, true), program.Shape("red"));
 
             program.Press(40, 40);
