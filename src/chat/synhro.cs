@@ -315,12 +315,12 @@ internal sealed partial class _SmallBasicProgram
     }
     internal static void shownnur6()
     {
-        Shapes.HideShape(nur31);
-       Shapes.HideShape(nur32);
-        Shapes.HideShape(nur33);
-        Shapes.HideShape(nur34);
-        Shapes.HideShape(nur35);
-        Shapes.HideShape(nur36);
+        Shapes.ShowShape(nur31);
+       Shapes.ShowShape(nur32);
+        Shapes.ShowShape(nur33);
+        Shapes.ShowShape(nur34);
+        Shapes.ShowShape(nur35);
+        Shapes.ShowShape(nur36);
     }
 
     internal static void shownu1()
