@@ -43,6 +43,8 @@ internal sealed partial class _SmallBasicProgram {
                     SB.Sound.Play((SB.Primitive)"D:\\shagai\\sound\\1.mp3");
                 }
             }
+        } else {
+            SB.Shapes.Move(red, (SB.Primitive)226d, (SB.Primitive)686d);
         }
         SB.Shapes.Move(mred, (SB.Primitive)450d + (SB.Primitive)10d * redi, (SB.Primitive)620d);
     }
@@ -87,6 +89,8 @@ internal sealed partial class _SmallBasicProgram {
                     SB.Sound.Play((SB.Primitive)"D:\\shagai\\sound\\1.mp3");
                 }
             }
+        } else {
+            SB.Shapes.Move(blue, (SB.Primitive)274d, (SB.Primitive)686d);
         }
         SB.Shapes.Move(mblue, (SB.Primitive)450d + (SB.Primitive)10d * bluei, (SB.Primitive)660d);
     }

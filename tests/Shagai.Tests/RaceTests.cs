@@ -50,7 +50,7 @@ namespace Shagai.Tests
         {
             var seen = new HashSet<string>();
             program.Open(690, 390);
-            for (int press = 0; press < 30000 && seen.Count < 7; press++)
+            for (int press = 0; press < 30000 && seen.Count < 8; press++)
             {
                 if (program.Text("finishu") == "1")
                 {
@@ -87,7 +87,8 @@ namespace Shagai.Tests
                     seen.Add("doubled");
                 }
 
-                // The marker shows in the left column below 16, along the top to 35, then in the right column.
+                // The marker shows in the left column below 16 (on the start at 0 and below), along the top to 35,
+                // then in the right column.
                 double at = program.Number(side);
                 string color = side.TrimEnd('i');
                 string shown = at < 16 ? color : at < 36 ? color + "1" : color + "2";
@@ -99,8 +100,16 @@ namespace Shagai.Tests
                 {
                     seen.Add("back round a corner");
                 }
+                if (at < 16)
+                {
+                    Assert.Equal(686f - 41 * (float)System.Math.Max(at, 0), program.Shape(color).Item2);
+                }
+                if (before > 0 && at <= 0)
+                {
+                    seen.Add("back to the start");
+                }
             }
-            Assert.Equal(7, seen.Count);
+            Assert.Equal(8, seen.Count);
         }
 
         [Fact]
