@@ -1,4 +1,4 @@
-using System;using System.Collections.Generic;using System.Text;using Microsoft.SmallBasic.Library;
+using Microsoft.SmallBasic.Library;
 internal sealed partial class _SmallBasicProgram {
     internal static void p3dar() {
         kor();

@@ -1,5 +1,4 @@
 using Microsoft.SmallBasic.Library;
-using GraphicsWindow = Microsoft.SmallBasic.Library.GraphicsWindow;
 
 /// <summary>
 /// Represents the SmallBasic program.
@@ -300,6 +299,6 @@ internal sealed partial class _SmallBasicProgram
     finishu = 0;
     urj = 1;
     GraphicsWindow.DrawImage(@"D:\shagai\zurag\nemelt\tses.png", 20, 20);
-    GraphicsWindow.MouseDown += new SmallBasicCallback(p2dar);
+    GraphicsWindow.MouseDown += p2dar;
   }
 }

@@ -1,5 +1,3 @@
-#pragma warning disable 0109
-
 internal sealed partial class _SmallBasicProgram {
     internal static void zam() {
         red = Microsoft.SmallBasic.Library.Shapes.AddImage(@"D:\shagai\zurag\shagai\mori\red.png");
