@@ -1,156 +1,157 @@
+using Microsoft.SmallBasic.Library;
 internal sealed partial class _SmallBasicProgram {
     internal static void shoo() {
-        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r0 == (Microsoft.SmallBasic.Library.Primitive)1d)) {
-            if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((active1 > (Microsoft.SmallBasic.Library.Primitive)0d))) {
-                active1 -= (Microsoft.SmallBasic.Library.Primitive)1d;
-                Microsoft.SmallBasic.Library.GraphicsWindow.MouseDown += new Microsoft.SmallBasic.Library.SmallBasicCallback(av1);
+        if (Primitive.ConvertToBoolean(r0 == 1)) {
+            if (Primitive.ConvertToBoolean((active1 > 0))) {
+                active1 -= 1;
+                GraphicsWindow.MouseDown += av1;
             } else {
                 showzurh1();
-                active11 = (Microsoft.SmallBasic.Library.Primitive)1d;
-                active1 = (Microsoft.SmallBasic.Library.Primitive)1d;
+                active11 = 1;
+                active1 = 1;
                 has();
             }
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r0 == (Microsoft.SmallBasic.Library.Primitive)2d)) {
-            if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((active2 > (Microsoft.SmallBasic.Library.Primitive)0d))) {
-                active2 -= (Microsoft.SmallBasic.Library.Primitive)1d;
-                Microsoft.SmallBasic.Library.GraphicsWindow.MouseDown += new Microsoft.SmallBasic.Library.SmallBasicCallback(av2);
+        } else if (Primitive.ConvertToBoolean(r0 == 2)) {
+            if (Primitive.ConvertToBoolean((active2 > 0))) {
+                active2 -= 1;
+                GraphicsWindow.MouseDown += av2;
             } else {
                 shownu1();
-                active2 = (Microsoft.SmallBasic.Library.Primitive)1d;
-                active21 = (Microsoft.SmallBasic.Library.Primitive)1d;
+                active2 = 1;
+                active21 = 1;
                 has();
             }
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r0 == (Microsoft.SmallBasic.Library.Primitive)3d)) {
-            if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((active3 > (Microsoft.SmallBasic.Library.Primitive)0d))) {
-                active3 -= (Microsoft.SmallBasic.Library.Primitive)1d;
-                Microsoft.SmallBasic.Library.GraphicsWindow.MouseDown += new Microsoft.SmallBasic.Library.SmallBasicCallback(av3);
+        } else if (Primitive.ConvertToBoolean(r0 == 3)) {
+            if (Primitive.ConvertToBoolean((active3 > 0))) {
+                active3 -= 1;
+                GraphicsWindow.MouseDown += av3;
             } else {
                 showho1();
-                active3 = (Microsoft.SmallBasic.Library.Primitive)1d;
-                active31 = (Microsoft.SmallBasic.Library.Primitive)1d;
+                active3 = 1;
+                active31 = 1;
                 has();
             }
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r0 == (Microsoft.SmallBasic.Library.Primitive)4d)) {
-            if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((active4 > (Microsoft.SmallBasic.Library.Primitive)0d))) {
-                active4 -= (Microsoft.SmallBasic.Library.Primitive)1d;
-                Microsoft.SmallBasic.Library.GraphicsWindow.MouseDown += new Microsoft.SmallBasic.Library.SmallBasicCallback(av4);
+        } else if (Primitive.ConvertToBoolean(r0 == 4)) {
+            if (Primitive.ConvertToBoolean((active4 > 0))) {
+                active4 -= 1;
+                GraphicsWindow.MouseDown += av4;
             } else {
                 showsh1();
-                active42 = (Microsoft.SmallBasic.Library.Primitive)1d;
-                active4 = (Microsoft.SmallBasic.Library.Primitive)1d;
+                active42 = 1;
+                active4 = 1;
                 has();
             }
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r0 == (Microsoft.SmallBasic.Library.Primitive)5d)) {
-            if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((active5 > (Microsoft.SmallBasic.Library.Primitive)0d))) {
-                active5 -= (Microsoft.SmallBasic.Library.Primitive)1d;
-                Microsoft.SmallBasic.Library.GraphicsWindow.MouseDown += new Microsoft.SmallBasic.Library.SmallBasicCallback(av5);
+        } else if (Primitive.ConvertToBoolean(r0 == 5)) {
+            if (Primitive.ConvertToBoolean((active5 > 0))) {
+                active5 -= 1;
+                GraphicsWindow.MouseDown += av5;
             } else {
                 shows1();
-                active52 = (Microsoft.SmallBasic.Library.Primitive)1d;
-                active5 = (Microsoft.SmallBasic.Library.Primitive)1d;
+                active52 = 1;
+                active5 = 1;
                 has();
             }
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r0 == (Microsoft.SmallBasic.Library.Primitive)6d)) {
-            if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((active6 > (Microsoft.SmallBasic.Library.Primitive)0d))) {
-                active6 -= (Microsoft.SmallBasic.Library.Primitive)1d;
-                Microsoft.SmallBasic.Library.GraphicsWindow.MouseDown += new Microsoft.SmallBasic.Library.SmallBasicCallback(av6);
+        } else if (Primitive.ConvertToBoolean(r0 == 6)) {
+            if (Primitive.ConvertToBoolean((active6 > 0))) {
+                active6 -= 1;
+                GraphicsWindow.MouseDown += av6;
             } else {
                 showhuz1();
-                active61 = (Microsoft.SmallBasic.Library.Primitive)1d;
-                active6 = (Microsoft.SmallBasic.Library.Primitive)1d;
+                active61 = 1;
+                active6 = 1;
                 has();
             }
         }
     }
     internal static void onoo1() {
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"orange";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)90d, (Microsoft.SmallBasic.Library.Primitive)40d, (Microsoft.SmallBasic.Library.Primitive)350d, (Microsoft.SmallBasic.Library.Primitive)250d);
+        GraphicsWindow.BrushColor = "orange";
+        GraphicsWindow.FillRectangle(90, 40, 350, 250);
         point1 += r0;
-        Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = (Microsoft.SmallBasic.Library.Primitive)"130";
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"brown";
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)100d, (Microsoft.SmallBasic.Library.Primitive)50d, point1);
+        GraphicsWindow.FontSize = "130";
+        GraphicsWindow.BrushColor = "brown";
+        GraphicsWindow.DrawText(100, 50, point1);
     }
     internal static void onoo2() {
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"orange";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)940d, (Microsoft.SmallBasic.Library.Primitive)40d, (Microsoft.SmallBasic.Library.Primitive)350d, (Microsoft.SmallBasic.Library.Primitive)250d);
+        GraphicsWindow.BrushColor = "orange";
+        GraphicsWindow.FillRectangle(940, 40, 350, 250);
         point2 += r0;
-        Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = (Microsoft.SmallBasic.Library.Primitive)"130";
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"brown";
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)1000d, (Microsoft.SmallBasic.Library.Primitive)50d, point2);
+        GraphicsWindow.FontSize = "130";
+        GraphicsWindow.BrushColor = "brown";
+        GraphicsWindow.DrawText(1000, 50, point2);
     }
     internal static void has() {
-        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((Microsoft.SmallBasic.Library.Primitive)1d == Microsoft.SmallBasic.Library.Math.Remainder(k, (Microsoft.SmallBasic.Library.Primitive)2d))) {
-            Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"orange";
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)90d, (Microsoft.SmallBasic.Library.Primitive)40d, (Microsoft.SmallBasic.Library.Primitive)350d, (Microsoft.SmallBasic.Library.Primitive)250d);
+        if (Primitive.ConvertToBoolean(1 == Math.Remainder(k, 2))) {
+            GraphicsWindow.BrushColor = "orange";
+            GraphicsWindow.FillRectangle(90, 40, 350, 250);
             point1 -= r0;
-            Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = (Microsoft.SmallBasic.Library.Primitive)"130";
-            Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"brown";
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)100d, (Microsoft.SmallBasic.Library.Primitive)50d, point1);
+            GraphicsWindow.FontSize = "130";
+            GraphicsWindow.BrushColor = "brown";
+            GraphicsWindow.DrawText(100, 50, point1);
             gamer2();
         } else {
-            Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"orange";
-            Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)940d, (Microsoft.SmallBasic.Library.Primitive)40d, (Microsoft.SmallBasic.Library.Primitive)350d, (Microsoft.SmallBasic.Library.Primitive)250d);
+            GraphicsWindow.BrushColor = "orange";
+            GraphicsWindow.FillRectangle(940, 40, 350, 250);
             point2 -= r0;
-            Microsoft.SmallBasic.Library.GraphicsWindow.FontSize = (Microsoft.SmallBasic.Library.Primitive)"130";
-            Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"brown";
-            Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)1000d, (Microsoft.SmallBasic.Library.Primitive)50d, point2);
+            GraphicsWindow.FontSize = "130";
+            GraphicsWindow.BrushColor = "brown";
+            GraphicsWindow.DrawText(1000, 50, point2);
             gamer1();
         }
         endgame();
     }
     internal static void buuh1() {
-        x = (Microsoft.SmallBasic.Library.Primitive)100d;
-        y = (Microsoft.SmallBasic.Library.Primitive)350d;
+        x = 100;
+        y = 350;
         random1();
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"orange";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)940d, (Microsoft.SmallBasic.Library.Primitive)340d, (Microsoft.SmallBasic.Library.Primitive)350d, (Microsoft.SmallBasic.Library.Primitive)250d);
+        GraphicsWindow.BrushColor = "orange";
+        GraphicsWindow.FillRectangle(940, 340, 350, 250);
         shoozur();
     }
     internal static void buuh2() {
-        x = (Microsoft.SmallBasic.Library.Primitive)950d;
-        y = (Microsoft.SmallBasic.Library.Primitive)350d;
+        x = 950;
+        y = 350;
         random1();
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"orange";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillRectangle((Microsoft.SmallBasic.Library.Primitive)90d, (Microsoft.SmallBasic.Library.Primitive)340d, (Microsoft.SmallBasic.Library.Primitive)350d, (Microsoft.SmallBasic.Library.Primitive)250d);
+        GraphicsWindow.BrushColor = "orange";
+        GraphicsWindow.FillRectangle(90, 340, 350, 250);
         shoozur();
     }
     internal static void shoozur() {
-        Microsoft.SmallBasic.Library.GraphicsWindow.PenWidth = (Microsoft.SmallBasic.Library.Primitive)4d;
-        Microsoft.SmallBasic.Library.GraphicsWindow.PenColor = (Microsoft.SmallBasic.Library.Primitive)"maroon";
-        Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle(x, y, (Microsoft.SmallBasic.Library.Primitive)100d, (Microsoft.SmallBasic.Library.Primitive)100d);
-        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r0 == (Microsoft.SmallBasic.Library.Primitive)1d)) {
+        GraphicsWindow.PenWidth = 4;
+        GraphicsWindow.PenColor = "maroon";
+        GraphicsWindow.DrawRectangle(x, y, 100, 100);
+        if (Primitive.ConvertToBoolean(r0 == 1)) {
             neg();
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r0 == (Microsoft.SmallBasic.Library.Primitive)2d)) {
+        } else if (Primitive.ConvertToBoolean(r0 == 2)) {
             hoyor();
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r0 == (Microsoft.SmallBasic.Library.Primitive)3d)) {
+        } else if (Primitive.ConvertToBoolean(r0 == 3)) {
             gurav();
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r0 == (Microsoft.SmallBasic.Library.Primitive)4d)) {
+        } else if (Primitive.ConvertToBoolean(r0 == 4)) {
             duruv();
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r0 == (Microsoft.SmallBasic.Library.Primitive)5d)) {
+        } else if (Primitive.ConvertToBoolean(r0 == 5)) {
             tav();
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(r0 == (Microsoft.SmallBasic.Library.Primitive)6d)) {
+        } else if (Primitive.ConvertToBoolean(r0 == 6)) {
             zurgaa();
         }
     }
     internal static void neg() {
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"saddlebrown";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillEllipse((Microsoft.SmallBasic.Library.Primitive)42.5 + x, (Microsoft.SmallBasic.Library.Primitive)42.5 + y, (Microsoft.SmallBasic.Library.Primitive)15d, (Microsoft.SmallBasic.Library.Primitive)15d);
+        GraphicsWindow.BrushColor = "saddlebrown";
+        GraphicsWindow.FillEllipse(42.5 + x, 42.5 + y, 15, 15);
     }
     internal static void hoyor() {
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"saddlebrown";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillEllipse((Microsoft.SmallBasic.Library.Primitive)20d + x, (Microsoft.SmallBasic.Library.Primitive)20d + y, (Microsoft.SmallBasic.Library.Primitive)15d, (Microsoft.SmallBasic.Library.Primitive)15d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"saddlebrown";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillEllipse((Microsoft.SmallBasic.Library.Primitive)65d + x, (Microsoft.SmallBasic.Library.Primitive)65d + y, (Microsoft.SmallBasic.Library.Primitive)15d, (Microsoft.SmallBasic.Library.Primitive)15d);
+        GraphicsWindow.BrushColor = "saddlebrown";
+        GraphicsWindow.FillEllipse(20 + x, 20 + y, 15, 15);
+        GraphicsWindow.BrushColor = "saddlebrown";
+        GraphicsWindow.FillEllipse(65 + x, 65 + y, 15, 15);
     }
     internal static void gurav() {
         neg();
         hoyor();
     }
     internal static void duruv() {
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"saddlebrown";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillEllipse((Microsoft.SmallBasic.Library.Primitive)65d + x, (Microsoft.SmallBasic.Library.Primitive)20d + y, (Microsoft.SmallBasic.Library.Primitive)15d, (Microsoft.SmallBasic.Library.Primitive)15d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"saddlebrown";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillEllipse((Microsoft.SmallBasic.Library.Primitive)20d + x, (Microsoft.SmallBasic.Library.Primitive)65d + y, (Microsoft.SmallBasic.Library.Primitive)15d, (Microsoft.SmallBasic.Library.Primitive)15d);
+        GraphicsWindow.BrushColor = "saddlebrown";
+        GraphicsWindow.FillEllipse(65 + x, 20 + y, 15, 15);
+        GraphicsWindow.BrushColor = "saddlebrown";
+        GraphicsWindow.FillEllipse(20 + x, 65 + y, 15, 15);
         hoyor();
     }
     internal static void tav() {
@@ -158,111 +159,111 @@ internal sealed partial class _SmallBasicProgram {
         duruv();
     }
     internal static void zurgaa() {
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"saddlebrown";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillEllipse((Microsoft.SmallBasic.Library.Primitive)42.5 + x, (Microsoft.SmallBasic.Library.Primitive)20d + y, (Microsoft.SmallBasic.Library.Primitive)15d, (Microsoft.SmallBasic.Library.Primitive)15d);
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"saddlebrown";
-        Microsoft.SmallBasic.Library.GraphicsWindow.FillEllipse((Microsoft.SmallBasic.Library.Primitive)42.5 + x, (Microsoft.SmallBasic.Library.Primitive)65d + y, (Microsoft.SmallBasic.Library.Primitive)15d, (Microsoft.SmallBasic.Library.Primitive)15d);
+        GraphicsWindow.BrushColor = "saddlebrown";
+        GraphicsWindow.FillEllipse(42.5 + x, 20 + y, 15, 15);
+        GraphicsWindow.BrushColor = "saddlebrown";
+        GraphicsWindow.FillEllipse(42.5 + x, 65 + y, 15, 15);
         duruv();
     }
     internal static void random1() {
-        r0 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)6d);
+        r0 = Math.GetRandomNumber(6);
     }
     internal static void random2() {
-        r1 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)4d);
-        r2 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)4d);
-        r3 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)4d);
-        r4 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)4d);
+        r1 = Math.GetRandomNumber(4);
+        r2 = Math.GetRandomNumber(4);
+        r3 = Math.GetRandomNumber(4);
+        r4 = Math.GetRandomNumber(4);
     }
     internal static void random3() {
-        ra1 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)360d);
-        ra2 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)360d);
-        ra3 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)360d);
-        ra4 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)360d);
+        ra1 = Math.GetRandomNumber(360);
+        ra2 = Math.GetRandomNumber(360);
+        ra3 = Math.GetRandomNumber(360);
+        ra4 = Math.GetRandomNumber(360);
     }
     internal static void random4() {
-        rx1 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)50d);
-        ry1 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)50d);
-        rx2 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)50d);
-        ry2 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)50d);
-        rx3 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)50d);
-        ry3 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)50d);
-        rx4 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)50d);
-        ry4 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)50d);
-        rx1 += (Microsoft.SmallBasic.Library.Primitive)100d;
-        rx2 += (Microsoft.SmallBasic.Library.Primitive)100d;
-        rx3 += (Microsoft.SmallBasic.Library.Primitive)100d;
-        ry3 += (Microsoft.SmallBasic.Library.Primitive)70d;
-        rx4 += (Microsoft.SmallBasic.Library.Primitive)100d;
-        ry4 += (Microsoft.SmallBasic.Library.Primitive)70d;
-        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And((rx1 + rx4 > (Microsoft.SmallBasic.Library.Primitive)400d), (ry1 + ry4 > (Microsoft.SmallBasic.Library.Primitive)300d)))) {
-            rx1 += (Microsoft.SmallBasic.Library.Primitive)50d;
-            rx4 -= (Microsoft.SmallBasic.Library.Primitive)50d;
-            ry1 += (Microsoft.SmallBasic.Library.Primitive)30d;
-            ry4 -= (Microsoft.SmallBasic.Library.Primitive)30d;
+        rx1 = Math.GetRandomNumber(50);
+        ry1 = Math.GetRandomNumber(50);
+        rx2 = Math.GetRandomNumber(50);
+        ry2 = Math.GetRandomNumber(50);
+        rx3 = Math.GetRandomNumber(50);
+        ry3 = Math.GetRandomNumber(50);
+        rx4 = Math.GetRandomNumber(50);
+        ry4 = Math.GetRandomNumber(50);
+        rx1 += 100;
+        rx2 += 100;
+        rx3 += 100;
+        ry3 += 70;
+        rx4 += 100;
+        ry4 += 70;
+        if (Primitive.ConvertToBoolean(Primitive.op_And((rx1 + rx4 > 400), (ry1 + ry4 > 300)))) {
+            rx1 += 50;
+            rx4 -= 50;
+            ry1 += 30;
+            ry4 -= 30;
         }
-        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And((rx2 + rx3 > (Microsoft.SmallBasic.Library.Primitive)400d), (ry2 + ry3 > (Microsoft.SmallBasic.Library.Primitive)300d)))) {
-            rx3 += (Microsoft.SmallBasic.Library.Primitive)50d;
-            rx2 -= (Microsoft.SmallBasic.Library.Primitive)50d;
-            ry3 += (Microsoft.SmallBasic.Library.Primitive)30d;
-            ry2 -= (Microsoft.SmallBasic.Library.Primitive)30d;
+        if (Primitive.ConvertToBoolean(Primitive.op_And((rx2 + rx3 > 400), (ry2 + ry3 > 300)))) {
+            rx3 += 50;
+            rx2 -= 50;
+            ry3 += 30;
+            ry2 -= 30;
         }
     }
     internal static void kor() {
-        mx = Microsoft.SmallBasic.Library.GraphicsWindow.MouseX;
-        my = Microsoft.SmallBasic.Library.GraphicsWindow.MouseY;
+        mx = GraphicsWindow.MouseX;
+        my = GraphicsWindow.MouseY;
     }
     internal static void av1() {
         kor();
-        Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"black";
-        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And((mx > (Microsoft.SmallBasic.Library.Primitive)715d), (mx < (Microsoft.SmallBasic.Library.Primitive)740d)), (my > (Microsoft.SmallBasic.Library.Primitive)365d)), (my < (Microsoft.SmallBasic.Library.Primitive)405d)), active == (Microsoft.SmallBasic.Library.Primitive)1d), active11 == (Microsoft.SmallBasic.Library.Primitive)1d))) {
-            active11 = (Microsoft.SmallBasic.Library.Primitive)0d;
+        GraphicsWindow.BrushColor = "black";
+        if (Primitive.ConvertToBoolean(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And((mx > 715), (mx < 740)), (my > 365)), (my < 405)), active == 1), active11 == 1))) {
+            active11 = 0;
             hidezurh1();
             ug();
-            activeorhih = (Microsoft.SmallBasic.Library.Primitive)1d;
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And((mx > (Microsoft.SmallBasic.Library.Primitive)670d), (mx < (Microsoft.SmallBasic.Library.Primitive)700d)), (my > (Microsoft.SmallBasic.Library.Primitive)508d)), (my < (Microsoft.SmallBasic.Library.Primitive)548d)), active == (Microsoft.SmallBasic.Library.Primitive)1d), active12 == (Microsoft.SmallBasic.Library.Primitive)1d))) {
-            active12 = (Microsoft.SmallBasic.Library.Primitive)0d;
+            activeorhih = 1;
+        } else if (Primitive.ConvertToBoolean(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And((mx > 670), (mx < 700)), (my > 508)), (my < 548)), active == 1), active12 == 1))) {
+            active12 = 0;
             hidedavsag1();
             ug();
-            activeorhih = (Microsoft.SmallBasic.Library.Primitive)1d;
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And((mx > (Microsoft.SmallBasic.Library.Primitive)560d), (mx < (Microsoft.SmallBasic.Library.Primitive)600d)), (my > (Microsoft.SmallBasic.Library.Primitive)260d)), (my < (Microsoft.SmallBasic.Library.Primitive)300d)), active == (Microsoft.SmallBasic.Library.Primitive)1d), active13 == (Microsoft.SmallBasic.Library.Primitive)1d))) {
-            active13 = (Microsoft.SmallBasic.Library.Primitive)0d;
+            activeorhih = 1;
+        } else if (Primitive.ConvertToBoolean(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And((mx > 560), (mx < 600)), (my > 260)), (my < 300)), active == 1), active13 == 1))) {
+            active13 = 0;
             hidema1();
             ug();
-            activeorhih = (Microsoft.SmallBasic.Library.Primitive)1d;
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And((mx > (Microsoft.SmallBasic.Library.Primitive)790d), (mx < (Microsoft.SmallBasic.Library.Primitive)830d)), (my > (Microsoft.SmallBasic.Library.Primitive)260d)), (my < (Microsoft.SmallBasic.Library.Primitive)300d)), active == (Microsoft.SmallBasic.Library.Primitive)1d), active14 == (Microsoft.SmallBasic.Library.Primitive)1d))) {
-            active14 = (Microsoft.SmallBasic.Library.Primitive)0d;
+            activeorhih = 1;
+        } else if (Primitive.ConvertToBoolean(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And((mx > 790), (mx < 830)), (my > 260)), (my < 300)), active == 1), active14 == 1))) {
+            active14 = 0;
             hidema2();
             ug();
-            activeorhih = (Microsoft.SmallBasic.Library.Primitive)1d;
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And((mx > (Microsoft.SmallBasic.Library.Primitive)790d), (mx < (Microsoft.SmallBasic.Library.Primitive)830d)), (my > (Microsoft.SmallBasic.Library.Primitive)560d)), (my < (Microsoft.SmallBasic.Library.Primitive)600d)), active == (Microsoft.SmallBasic.Library.Primitive)1d), active15 == (Microsoft.SmallBasic.Library.Primitive)1d))) {
-            active15 = (Microsoft.SmallBasic.Library.Primitive)0d;
+            activeorhih = 1;
+        } else if (Primitive.ConvertToBoolean(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And((mx > 790), (mx < 830)), (my > 560)), (my < 600)), active == 1), active15 == 1))) {
+            active15 = 0;
             hidema3();
             ug();
-            activeorhih = (Microsoft.SmallBasic.Library.Primitive)1d;
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And((mx > (Microsoft.SmallBasic.Library.Primitive)560d), (mx < (Microsoft.SmallBasic.Library.Primitive)600d)), (my > (Microsoft.SmallBasic.Library.Primitive)560d)), (my < (Microsoft.SmallBasic.Library.Primitive)600d)), active == (Microsoft.SmallBasic.Library.Primitive)1d), active16 == (Microsoft.SmallBasic.Library.Primitive)1d))) {
-            active16 = (Microsoft.SmallBasic.Library.Primitive)0d;
+            activeorhih = 1;
+        } else if (Primitive.ConvertToBoolean(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And((mx > 560), (mx < 600)), (my > 560)), (my < 600)), active == 1), active16 == 1))) {
+            active16 = 0;
             hidema4();
             ug();
-            activeorhih = (Microsoft.SmallBasic.Library.Primitive)1d;
+            activeorhih = 1;
         }
     }
     internal static void av2() {
         kor();
-        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And((mx > (Microsoft.SmallBasic.Library.Primitive)630d), (mx < (Microsoft.SmallBasic.Library.Primitive)670d)), (my > (Microsoft.SmallBasic.Library.Primitive)160d)), (my < (Microsoft.SmallBasic.Library.Primitive)190d)), active == (Microsoft.SmallBasic.Library.Primitive)1d), active21 == (Microsoft.SmallBasic.Library.Primitive)1d))) {
-            active21 = (Microsoft.SmallBasic.Library.Primitive)0d;
+        if (Primitive.ConvertToBoolean(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And((mx > 630), (mx < 670)), (my > 160)), (my < 190)), active == 1), active21 == 1))) {
+            active21 = 0;
             hidenu1();
             ug();
-            activeorhih = (Microsoft.SmallBasic.Library.Primitive)1d;
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And((mx > (Microsoft.SmallBasic.Library.Primitive)720d), (mx < (Microsoft.SmallBasic.Library.Primitive)760d)), (my > (Microsoft.SmallBasic.Library.Primitive)160d)), (my < (Microsoft.SmallBasic.Library.Primitive)190d)), active == (Microsoft.SmallBasic.Library.Primitive)1d), active21 == (Microsoft.SmallBasic.Library.Primitive)1d))) {
-            active21 = (Microsoft.SmallBasic.Library.Primitive)0d;
+            activeorhih = 1;
+        } else if (Primitive.ConvertToBoolean(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And((mx > 720), (mx < 760)), (my > 160)), (my < 190)), active == 1), active21 == 1))) {
+            active21 = 0;
             hidenu1();
             ug();
-            activeorhih = (Microsoft.SmallBasic.Library.Primitive)1d;
-        } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.Primitive.op_And((mx > (Microsoft.SmallBasic.Library.Primitive)660d), (mx < (Microsoft.SmallBasic.Library.Primitive)710d)), (my > (Microsoft.SmallBasic.Library.Primitive)470d)), (my < (Microsoft.SmallBasic.Library.Primitive)510d)), active == (Microsoft.SmallBasic.Library.Primitive)1d), active23 == (Microsoft.SmallBasic.Library.Primitive)1d))) {
-            active23 = (Microsoft.SmallBasic.Library.Primitive)0d;
+            activeorhih = 1;
+        } else if (Primitive.ConvertToBoolean(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And(Primitive.op_And((mx > 660), (mx < 710)), (my > 470)), (my < 510)), active == 1), active23 == 1))) {
+            active23 = 0;
             hidebuur1();
             ug();
-            activeorhih = (Microsoft.SmallBasic.Library.Primitive)1d;
+            activeorhih = 1;
         }
     }
 }
