@@ -50,7 +50,7 @@ internal sealed partial class _SmallBasicProgram
 
     internal static void tses()
     {
-        shape2();
+        shapetses();
         if (Primitive.ConvertToBoolean(activesound == 1))
         {
             Shapes.ShowShape(son);
@@ -86,9 +86,9 @@ internal sealed partial class _SmallBasicProgram
         {
             if (Primitive.ConvertToBoolean(Primitive.op_And(Primitive.op_And(Primitive.op_And(mx > 600, mx < 800), my > 200), my < 400)))
             {
-                hide0();
+                hidetses();
                 hidemel();
-                hide2();
+                hideberh();
                 hidemori();
                 first();
                 Shapes.HideShape(mred);
@@ -122,7 +122,7 @@ internal sealed partial class _SmallBasicProgram
                             onoo2();
                             gamer1();
                         }
-                        hide0();
+                        hidetses();
                         showmel();
                         point1 = -r0;
                         point2 = -r0;
@@ -139,12 +139,12 @@ internal sealed partial class _SmallBasicProgram
                             finishu = 0;
                             urj = 1;
                             temp = 0;
-                            hide0();
+                            hidetses();
                             redi = 0;
                             bluei = 0;
                             redb();
                             blueb();
-                            hide2();                            
+                            hideberh();                            
                             Shapes.ShowShape(blue);
                             Shapes.ShowShape(red);
                             Shapes.Move(s11, 600, 300);
@@ -172,7 +172,7 @@ internal sealed partial class _SmallBasicProgram
                             {
                                 GraphicsWindow.BrushColor = "orange";
                                 GraphicsWindow.FillRectangle(0, 0, 1376, 768);
-                                hide0();
+                                hidetses();
                                 page3();
                             }
                         }
@@ -180,27 +180,27 @@ internal sealed partial class _SmallBasicProgram
                 }
                 else
                 {
-                    hide0();
+                    hidetses();
                 }
             }
         }
         if (Primitive.ConvertToBoolean(page == 2))
         {
-            hide0();
+            hidetses();
             GraphicsWindow.MouseDown += p1dar;
         }
         else
         {
             if (Primitive.ConvertToBoolean(page == 3))
             {
-                hide0();
+                hidetses();
                 GraphicsWindow.MouseDown += p2dar;
             }
             else
             {
                 if (Primitive.ConvertToBoolean(page == 4))
                 {
-                    hide0();
+                    hidetses();
                     GraphicsWindow.MouseDown += p3dar;
                 }
             }

@@ -249,7 +249,7 @@ internal sealed partial class _SmallBasicProgram {
         uraldaan = Shapes.AddImage("D:\\shagai\\zurag\\page\\uraldaan.png");
         merge = Shapes.AddImage("D:\\shagai\\zurag\\page\\merge.png");
     }
-    internal static void shape2() {
+    internal static void shapetses() {
         son = Shapes.AddImage("D:\\shagai\\zurag\\nemelt\\sound_on.png");
         soff = Shapes.AddImage("D:\\shagai\\zurag\\nemelt\\sound_off.png");
         home = Shapes.AddImage("D:\\shagai\\zurag\\nemelt\\home.png");
@@ -263,7 +263,7 @@ internal sealed partial class _SmallBasicProgram {
         Shapes.Move(home, 600, 200);
         Shapes.Move(restart, 806, 200);
     }
-    internal static void shape3() {
+    internal static void shapeberh() {
         s11 = Shapes.AddImage("D:\\shagai\\zurag\\shagai\\berh\\1.png");
         s12 = Shapes.AddImage("D:\\shagai\\zurag\\shagai\\berh\\2.png");
         s13 = Shapes.AddImage("D:\\shagai\\zurag\\shagai\\berh\\3.png");

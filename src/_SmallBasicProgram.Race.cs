@@ -8,8 +8,8 @@ internal sealed partial class _SmallBasicProgram {
         blue2 = Microsoft.SmallBasic.Library.Shapes.AddImage(@"D:\shagai\zurag\shagai\mori\blue2.png");
         mred = Microsoft.SmallBasic.Library.Shapes.AddImage(@"D:\shagai\zurag\shagai\mori\mred.png");
         mblue = Microsoft.SmallBasic.Library.Shapes.AddImage(@"D:\shagai\zurag\shagai\mori\mblue.png");
-        shape3();
-        hide2();
+        shapeberh();
+        hideberh();
         Microsoft.SmallBasic.Library.Shapes.Move(s11, 600d, 300d);
         Microsoft.SmallBasic.Library.Shapes.Move(s12, 660d, 300d);
         Microsoft.SmallBasic.Library.Shapes.Move(s13, 600d, 400d);
@@ -203,7 +203,7 @@ internal sealed partial class _SmallBasicProgram {
         random3();
         random4();
         random2();
-        hide2();
+        hideberh();
         i = 1d;
         if ((r1 == 1d)) {
             Microsoft.SmallBasic.Library.Shapes.Move(s11, (600d - (rx1 * i)), (300d - (ry1 * i)));

@@ -130,14 +130,14 @@ internal sealed partial class _SmallBasicProgram
         Microsoft.SmallBasic.Library.Shapes.ShowShape(zurh1);
         Microsoft.SmallBasic.Library.Shapes.ShowShape(davsag1);
     }
-    internal static void hide0()
+    internal static void hidetses()
     {
         Microsoft.SmallBasic.Library.Shapes.HideShape(son);
         Microsoft.SmallBasic.Library.Shapes.HideShape(soff);
         Microsoft.SmallBasic.Library.Shapes.HideShape(home);
         Microsoft.SmallBasic.Library.Shapes.HideShape(restart);
     }
-    internal static void hide2()
+    internal static void hideberh()
     {
         Microsoft.SmallBasic.Library.Shapes.HideShape(s11);
         Microsoft.SmallBasic.Library.Shapes.HideShape(s12);
